@@ -52,13 +52,12 @@ namespace Abakus.Tests
 			Timer zamanlayici = new Timer { Interval = 100 };
 			zamanlayici.Tick += delegate
 			{
-				Form[] acik = new Form[Application.OpenForms.Count];
-				((System.Collections.ICollection)Application.OpenForms).CopyTo(acik, 0);
-				foreach (Form f in acik)
-					if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+				foreach (Form f in Application.OpenForms)
+					if (f.GetType().Name == "MessageBoxForm")
 					{
 						metin = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 						f.Close();
+						return;
 					}
 			};
 			zamanlayici.Start();
