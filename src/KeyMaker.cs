@@ -520,6 +520,7 @@ namespace Abakus
 			// 
 			// KaristirBTN
 			// 
+			this.KaristirBTN.Enabled = false;
 			this.KaristirBTN.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
 			this.KaristirBTN.Location = new Point(242, 230);
 			this.KaristirBTN.Name = "KaristirBTN";
