@@ -205,7 +205,7 @@ namespace Abakus
 			SifreTXT.Text = "";
 		}
 
-		private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+		private void UnicodeHarfcheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (UnicodeHarfcheckBox.Checked)
 				YukariBTN.Enabled = UnicodeSts = true;
@@ -592,7 +592,7 @@ namespace Abakus
 			this.UnicodeHarfcheckBox.TabIndex = 30;
 			this.UnicodeHarfcheckBox.Text = "Unicode harf oluştur :";
 			this.UnicodeHarfcheckBox.UseVisualStyleBackColor = true;
-			this.UnicodeHarfcheckBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.UnicodeHarfcheckBox.CheckedChanged += new System.EventHandler(this.UnicodeHarfcheckBox_CheckedChanged);
 			// 
 			// TuslariKaristircheckBox
 			// 
