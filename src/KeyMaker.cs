@@ -219,7 +219,7 @@ namespace Abakus
 			// Only 0 to 0xFFFF fit into a single char; any other result is shown in the error
 			// message.
 			if (hex2int >= 0 && hex2int <= 0xffff)
-				SifreTXT.Text += ((char)(ushort)hex2int).ToString();
+				SifreTXT.Text += ((char)hex2int).ToString();
 			else
 				MessageHelper.ShowMessage("Hex sayida hata var.. " + hex2int);
 			// The hex box is cleared on success and on failure.
